@@ -145,9 +145,7 @@ namespace ColorMixer
                     Console.ForegroundColor = ConsoleColor.Magenta;
                     Console.WriteLine("How Does It Look?");
 
-                    // This pair uses DarkYellow, while the other Yellow pairs use
-                    // ConsoleColor.Yellow.
-                    Console.ForegroundColor = ConsoleColor.DarkYellow;
+                    Console.ForegroundColor = ConsoleColor.Yellow;
                     Console.WriteLine("How Does It Look?");
                 }
             }

@@ -52,7 +52,7 @@ namespace ColorMixer.Tests
         [InlineData("Magenta+Red", "95", "91")]
         [InlineData("Red+Yellow", "91", "93")]
         [InlineData("Blue+Magenta", "94", "95")]
-        [InlineData("Magenta+Yellow", "95", "33")]
+        [InlineData("Magenta+Yellow", "95", "93")]
         public void MixingAlternatesTheEntrysTwoColours(string entry, string first, string second)
         {
             using var process = Start(entry);
