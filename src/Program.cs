@@ -8,7 +8,7 @@ namespace ColorMixer
         {
             // Each flag is set to true just before its loop and is never set back to false, so a
             // chosen pair keeps printing until the process is stopped from outside.
-            bool C_MgenCyan = false;
+            bool CyanMgen = false;
             bool RedBlue = false;
             bool YelGrn = false;
             bool YelBlue = false;
@@ -41,8 +41,8 @@ namespace ColorMixer
             {
                 // Only one branch runs per start. Each branch prints the first colour and then the
                 // second, so consecutive lines alternate for comparison.
-                C_MgenCyan = true;
-                while(C_MgenCyan)
+                CyanMgen = true;
+                while(CyanMgen)
                 {
                     Console.ForegroundColor = ConsoleColor.Cyan;
                     Console.WriteLine("How Does It Look?");
