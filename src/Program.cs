@@ -11,7 +11,7 @@ namespace ColorMixer
             bool CyanMgen = false;
             bool RedBlue = false;
             bool YelGrn = false;
-            bool YelBlue = false;
+            bool BlueYel = false;
             bool GrnRed = false;
             bool MgenRed = false;
             bool RedYel = false;
@@ -77,10 +77,8 @@ namespace ColorMixer
             }
             else if (Choice == "Blue+Yellow")
             {
-                // The flag name lists the colours in the other order. The output still starts with
-                // Blue, as the menu entry says.
-                YelBlue = true;
-                while(YelBlue)
+                BlueYel = true;
+                while(BlueYel)
                 {
                     Console.ForegroundColor = ConsoleColor.Blue;
                     Console.WriteLine("How Does It Look?");
